@@ -23,8 +23,8 @@ namespace Atv71Dtm.Kernel
 
         public override string GetActiveXGuid()
         {
-            // Hosts calling this get an exception, so the control must be located by ProgId.
-            throw new Exception("The method or operation is not implemented.");
+            // Must match the Guid on Atv71HMIActiveX, as GetActiveXProgId matches its ProgId.
+            return "38AA3BBE-E3C6-4a9e-A13A-82AE6B70BDB1";
         }
 
         public override string GetActiveXProgId()
